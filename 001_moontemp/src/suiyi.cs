@@ -88,7 +88,7 @@ namespace moontemp
             // The query must return exactly ten columns in the order the fields are declared
             // below. Columns 0 and 6 both hold order IDs, as in an order joined with its order
             // lines.
-            System.Data.Common.DbDataReader dr = db.GetDbDataReader(sql);
+            using System.Data.Common.DbDataReader dr = db.GetDbDataReader(sql);
             while (dr.Read()) {
                 suiyi suiyi = new suiyi();
                 // A NULL column leaves the property at its default: 0, false, DateTime.MinValue,
@@ -126,8 +126,8 @@ namespace moontemp
                 }
                 list.Add(suiyi);
             }
-            // The reader is closed only when no exception occurs. If a Get call throws, for
-            // example on a column type mismatch, the reader stays open.
+            // If a Get call throws, for example on a column type mismatch, the using declaration
+            // above closes the reader instead.
             dr.Close();
             return list;
         }
